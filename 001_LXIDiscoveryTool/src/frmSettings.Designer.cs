@@ -197,7 +197,7 @@ namespace LXIDiscoveryTool
       // 
       // embeddedBrowserCheckBox
       // 
-      this.embeddedBrowserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.configurationBindingSource, "EmbeddedBrowser", true));
+      this.embeddedBrowserCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.configurationBindingSource, "EmbeddedBrowser", true));
       resources.ApplyResources(this.embeddedBrowserCheckBox, "embeddedBrowserCheckBox");
       this.embeddedBrowserCheckBox.Name = "embeddedBrowserCheckBox";
       this.toolTip.SetToolTip(this.embeddedBrowserCheckBox, resources.GetString("embeddedBrowserCheckBox.ToolTip"));
@@ -215,7 +215,7 @@ namespace LXIDiscoveryTool
       // 
       // copyWithHeaderCheckBox
       // 
-      this.copyWithHeaderCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.configurationBindingSource, "CopyWithHeader", true));
+      this.copyWithHeaderCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.configurationBindingSource, "CopyWithHeader", true));
       resources.ApplyResources(this.copyWithHeaderCheckBox, "copyWithHeaderCheckBox");
       this.copyWithHeaderCheckBox.Name = "copyWithHeaderCheckBox";
       // 
