@@ -50,6 +50,11 @@ public class PiDataTests
         Assert.Null(sequencer.Device);
         Assert.False(piplx.Present);
         Assert.False(sequencer.Present);
+
+        File.WriteAllText(file, "<data xmlns=\"www.pickeringswitch.com/lxidiscoverytool\"><searched-devices>"
+            + "<cards><card-type>40-110</card-type></cards></searched-devices></data>");
+        loaded = (LxiDiscoveryData)StorageManager.LoadData(file, typeof(LxiDiscoveryData));
+        Assert.Equal("40-110", ((CardInfo)((PiDeviceInfo)loaded.Devices[0]).Cards[0]).CardType);
     }
 
     [Fact]

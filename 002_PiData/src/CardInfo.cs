@@ -81,7 +81,7 @@ namespace PiData
         /// Element name is part of the saved file format; renaming it stops existing files from
         /// restoring CardType.
         /// </summary>
-        [XmlElement("cyrd-type", DataType="string")]
+        [XmlElement("card-type", DataType="string")]
         public string CardType
         {
             get { return _cardType; }
