@@ -40,9 +40,14 @@ namespace PiData
 
             TextWriter writer = new StreamWriter(filename);
 
-            serializer.Serialize(writer, data);
-
-            writer.Close();           
+            try
+            {
+                serializer.Serialize(writer, data);
+            }
+            finally
+            {
+                writer.Close();
+            }
         }        
     }
 }
