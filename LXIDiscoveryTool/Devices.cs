@@ -34,12 +34,12 @@ namespace LXIDiscoveryTool
          */
 
         // constructor
-        public Devices(DataSet dsDvices)
+        public Devices(DataSet dsDevices)
         {
             devices = new List<Device>();
            // Every row must hold all fourteen columns; a missing column or table throws, and one
            // bad row aborts the whole load.
-           foreach (DataRow dr in dsDvices.Tables["tblDevicesData"].Rows)
+           foreach (DataRow dr in dsDevices.Tables["tblDevicesData"].Rows)
            {
                // Port and the three counts must parse as integers and Active as "True" or "False";
                // an empty cell throws FormatException.

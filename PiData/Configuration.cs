@@ -25,7 +25,7 @@ namespace PiData
         /// No initializer, so the listening port is 0 unless configured.
         /// </summary>
         private int _listenningPort;
-        private bool _embbeddedBrowser;        
+        private bool _embeddedBrowser;        
         private bool _enableCardsScan = true;
         private int _rpcPort = 1024;
         /// <summary>
@@ -71,8 +71,8 @@ namespace PiData
         [XmlElement("embedded-browser", DataType = "boolean")]
         public bool EmbeddedBrowser
         {
-            get { return _embbeddedBrowser; }
-            set { _embbeddedBrowser = value; }
+            get { return _embeddedBrowser; }
+            set { _embeddedBrowser = value; }
         }
 
         [XmlElement("rpc-port", DataType = "int")]

@@ -12,9 +12,9 @@ namespace PiData
         private string sortProperty;
         private bool sortAscDirection;
 
-        public PiCardsComparer(string core)
+        public PiCardsComparer(string propertyName)
         {
-            sortProperty = core;
+            sortProperty = propertyName;
             sortAscDirection = true;
         }
 

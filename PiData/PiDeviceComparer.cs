@@ -13,9 +13,9 @@ namespace PiData
         private string sortProperty;
         private bool sortAscDirection;
 
-        public PiDeviceComparer(string core)
+        public PiDeviceComparer(string propertyName)
         {
-            sortProperty = core;
+            sortProperty = propertyName;
             sortAscDirection = true;
         }
 
