@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Net;
 using System.Windows.Forms;
 
 namespace LXIDiscoveryTool
@@ -24,9 +25,9 @@ namespace LXIDiscoveryTool
 
       if ((TextBoxControl != null) && (Int32.TryParse(TextBoxControl.Text, out IntValue)))
       {
-        if ((IntValue < 0) || (IntValue > 65535))
+        if ((IntValue < IPEndPoint.MinPort) || (IntValue > IPEndPoint.MaxPort))
         {
-          this.errorProvider.SetError(TextBoxControl, string.Format(LXIDiscoveryTool.Properties.Resources.ErrMsgPortValidation, 0, 65535));
+          this.errorProvider.SetError(TextBoxControl, string.Format(LXIDiscoveryTool.Properties.Resources.ErrMsgPortValidation, IPEndPoint.MinPort, IPEndPoint.MaxPort));
           e.Cancel = true;
           TextBoxControl.SelectAll();
         }
